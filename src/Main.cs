@@ -434,6 +434,7 @@ namespace WindowsFormsApplication1
             try
             {
                 String[] files = Directory.GetFiles(InputFileFolder,"*.tmp");
+                Array.Sort(files, StringComparer.Ordinal);
                 FileStream fs = null;
 
                 String prevFileName = "";
@@ -478,6 +479,7 @@ namespace WindowsFormsApplication1
                     
                 }
                 fs.Close();
+                success = true;
             }
             catch (Exception excep)
             {
