@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace WindowsFormsApplication1
@@ -156,7 +157,7 @@ namespace WindowsFormsApplication1
                     {
                         if (bytesPerFile * temp > fs.Length)
                             break;
-                        fs.Seek(-1 * (bytesPerFile * temp), SeekOrigin.Current); //move back one block
+                        fs.Seek(-1 * actualBytes, SeekOrigin.Current); //move back to the start of this piece
                         temp++;
                         byteArray = new byte[bytesPerFile * temp];
                         actualBytes = fs.Read(byteArray, 0, bytesPerFile * temp); //read one again one block further out
@@ -303,7 +304,7 @@ namespace WindowsFormsApplication1
                 }
                 catch (Exception excep)
                 {
-                    MessageBox.Show("Invalid file type of input parameters", "Split Failed");
+                    MessageBox.Show("Invalid file type of input parameters\r\n" + excep.Message, "Split Failed");
 
                 }
             }
@@ -397,7 +398,14 @@ namespace WindowsFormsApplication1
 
         private void btnMergeFiles_Click(object sender, EventArgs e)
         {
-            MergeFile(txtMergeFolder.Text);
+            try
+            {
+                MergeFile(txtMergeFolder.Text);
+            }
+            catch (Exception excep)
+            {
+                MessageBox.Show(excep.Message, "Merge Failed");
+            }
         }
 
         private void enableMergeIfOK()
@@ -436,24 +444,27 @@ namespace WindowsFormsApplication1
                 String[] files = Directory.GetFiles(InputFileFolder,"*.tmp");
                 Array.Sort(files, StringComparer.Ordinal);
                 FileStream fs = null;
+                HashSet<String> merged = new HashSet<String>();
 
                 String prevFileName = "";
 
                 foreach (String fileName in files)
                 {
                     string filenameWithoutExt = System.IO.Path.GetFileNameWithoutExtension(fileName);
-                    string outputFileName = filenameWithoutExt.Substring(0, filenameWithoutExt.IndexOf(Convert.ToChar(".")));
+                    Match piece = Regex.Match(filenameWithoutExt, @"^(.*?)\.\d{5,}(\.[^.]*)?$"); //NAME.00001.EXT
+                    if (!piece.Success) continue;
+                    string outputFileName = piece.Groups[1].Value;
                     
-                    string ext = System.IO.Path.GetExtension(filenameWithoutExt);
+                    string ext = piece.Groups[2].Value;
                     
-                    if (! prevFileName.Equals(outputFileName))
+                    if (! prevFileName.Equals(outputFileName + ext))
                     {
                         if (fs != null)
                         {
                             fs.Flush();
                             fs.Close();
                         }
-                        fs = new FileStream(InputFileFolder + "\\" + outputFileName + ext, FileMode.OpenOrCreate, FileAccess.Write);
+                        fs = new FileStream(InputFileFolder + "\\" + outputFileName + ext, merged.Add(outputFileName + ext) ? FileMode.Create : FileMode.Append, FileAccess.Write);
                     }
                     int actualBytes = 0;
                     Byte[] byteArray = new byte[1024];
@@ -466,7 +477,7 @@ namespace WindowsFormsApplication1
                     {
                         File.Delete(fileName);
                     }
-                    prevFileName = outputFileName;
+                    prevFileName = outputFileName + ext;
                     cntCompleted++;
                     if (cntCompleted > pbMerge.Maximum)
                     {

@@ -114,10 +114,13 @@ namespace FileSplit.Tests
         {
             String[] terminators = { "\r\n", "\n", ";" };
             String[] folders = terminators.Select(t => Ui.NewFolder()).ToArray();
+            byte[] unterminatedLastLine = System.Text.Encoding.ASCII.GetBytes(new String('x', 500) + "\r\n" + new String('y', 1000));
+            String lastLineFolder = Ui.NewFolder();
             Boolean emptyOtherEnabled = true;
             Ui.Run(main =>
             {
                 Ui.Find<CheckBox>(main, "cbLineEnd").Checked = true;
+                Split(main, Source("last.txt", unterminatedLastLine), lastLineFolder, "1");
                 for (int i = 0; i < terminators.Length; i++)
                 {
                     Ui.Find<ComboBox>(main, "cboNewline").SelectedIndex = i;
@@ -135,6 +138,7 @@ namespace FileSplit.Tests
                 Assert.All(pieces, p => Assert.True(new FileInfo(p).Length <= 1024));
                 Assert.Equal(Lines(terminators[i]), Ui.Joined(folders[i]));
             }
+            Assert.Equal(unterminatedLastLine, Ui.Joined(lastLineFolder));
             Assert.False(emptyOtherEnabled);
         }
 
@@ -183,12 +187,21 @@ namespace FileSplit.Tests
         public void MergeRebuildsTheFileAndDeletesThePiecesOnlyWhenAsked()
         {
             byte[] data = Lines("\n");
-            String source = Source("data.txt", data), deleted = Ui.NewFolder(), kept = Ui.NewFolder();
+            String source = Source("data.txt", data), deleted = Ui.NewFolder(), kept = Ui.NewFolder(), mixed = Ui.NewFolder(), failing = Ui.NewFolder();
+            String dotted = Source("my.data.txt", Lines("\r\n")), sameName = Path.Combine(Path.GetDirectoryName(dotted), "my.data.csv");
+            File.WriteAllBytes(sameName, Lines(";"));
+            File.WriteAllBytes(Path.Combine(kept, "data.txt"), new byte[data.Length + 100]);
+            File.WriteAllText(Path.Combine(mixed, "backup.tmp"), "not a piece");
+            Directory.CreateDirectory(Path.Combine(failing, "data.txt"));
             List<Boolean> enabled = new List<Boolean>();
-            Ui.Run(main =>
+            Boolean visible = false;
+            List<String> shown = Ui.Run(main =>
             {
                 Split(main, source, deleted, "2");
                 Split(main, source, kept, "2");
+                Split(main, dotted, mixed, "2");
+                Split(main, sameName, mixed, "2");
+                Split(main, source, failing, "2");
                 Ui.Find<TabControl>(main, "tabControl1").SelectedIndex = 1;
                 TextBox mergeFolder = Ui.Find<TextBox>(main, "txtMergeFolder");
                 Button merge = Ui.Find<Button>(main, "btnMergeFiles");
@@ -200,8 +213,17 @@ namespace FileSplit.Tests
                 mergeFolder.Text = kept;
                 Ui.Find<CheckBox>(main, "cbDeleteSource").Checked = false;
                 merge.PerformClick();
+                mergeFolder.Text = mixed;
+                merge.PerformClick();
+                mergeFolder.Text = failing;
+                merge.PerformClick();
+                visible = main.Visible;
             });
             Assert.Equal(new[] { false, true }, enabled);
+            Assert.Equal(Lines("\r\n"), File.ReadAllBytes(Path.Combine(mixed, "my.data.txt")));
+            Assert.Equal(Lines(";"), File.ReadAllBytes(Path.Combine(mixed, "my.data.csv")));
+            Assert.StartsWith("Merge Failed|", shown.Last());
+            Assert.True(visible);
             Assert.Equal(data, File.ReadAllBytes(Path.Combine(deleted, "data.txt")));
             Assert.Empty(Ui.Pieces(deleted));
             Assert.Equal(data, File.ReadAllBytes(Path.Combine(kept, "data.txt")));
