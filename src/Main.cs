@@ -453,18 +453,16 @@ namespace WindowsFormsApplication1
                     string filenameWithoutExt = System.IO.Path.GetFileNameWithoutExtension(fileName);
                     Match piece = Regex.Match(filenameWithoutExt, @"^(.*?)\.\d{5,}(\.[^.]*)?$"); //NAME.00001.EXT
                     if (!piece.Success) continue;
-                    string outputFileName = piece.Groups[1].Value;
+                    string outputFileName = piece.Groups[1].Value + piece.Groups[2].Value;
                     
-                    string ext = piece.Groups[2].Value;
-                    
-                    if (! prevFileName.Equals(outputFileName + ext))
+                    if (! prevFileName.Equals(outputFileName))
                     {
                         if (fs != null)
                         {
                             fs.Flush();
                             fs.Close();
                         }
-                        fs = new FileStream(InputFileFolder + "\\" + outputFileName + ext, merged.Add(outputFileName + ext) ? FileMode.Create : FileMode.Append, FileAccess.Write);
+                        fs = new FileStream(InputFileFolder + "\\" + outputFileName, merged.Add(outputFileName) ? FileMode.Create : FileMode.Append, FileAccess.Write);
                     }
                     int actualBytes = 0;
                     Byte[] byteArray = new byte[1024];
@@ -477,7 +475,7 @@ namespace WindowsFormsApplication1
                     {
                         File.Delete(fileName);
                     }
-                    prevFileName = outputFileName + ext;
+                    prevFileName = outputFileName;
                     cntCompleted++;
                     if (cntCompleted > pbMerge.Maximum)
                     {
