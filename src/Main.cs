@@ -152,15 +152,15 @@ namespace WindowsFormsApplication1
                 {
                     int positionOfLastDelimit = findLastPositionOfTermChars(byteArray, termChars);
 
-                    int temp = 1;
+                    int blocks = 1;
                     while (positionOfLastDelimit == -1 && actualBytes > 0)
                     {
-                        if (bytesPerFile * temp > fs.Length)
+                        if (bytesPerFile * blocks > fs.Length)
                             break;
                         fs.Seek(-1 * actualBytes, SeekOrigin.Current); //move back to the start of this piece
-                        temp++;
-                        byteArray = new byte[bytesPerFile * temp];
-                        actualBytes = fs.Read(byteArray, 0, bytesPerFile * temp); //read one again one block further out
+                        blocks++;
+                        byteArray = new byte[bytesPerFile * blocks];
+                        actualBytes = fs.Read(byteArray, 0, bytesPerFile * blocks); //read one again one block further out
                         positionOfLastDelimit = findLastPositionOfTermChars(byteArray, termChars);
 
                     }
@@ -168,9 +168,9 @@ namespace WindowsFormsApplication1
                     if (!doesArrayEndProperly(byteArray, termChars) && fs.Position != fs.Length)
                     {
                         int oldSize = byteArray.Length;
-                        byte[] temp2 = new byte[positionOfLastDelimit + 1];
-                        Array.Copy(byteArray, temp2, positionOfLastDelimit + 1);
-                        byteArray = temp2;
+                        byte[] wholeLines = new byte[positionOfLastDelimit + 1];
+                        Array.Copy(byteArray, wholeLines, positionOfLastDelimit + 1);
+                        byteArray = wholeLines;
                         actualBytes = positionOfLastDelimit + 1;
                         fs.Seek(byteArray.Length - oldSize, SeekOrigin.Current); //backup the stream to the proper seek point
 
