@@ -147,7 +147,7 @@ namespace WindowsFormsApplication1
             while ((actualBytes = fs.Read(byteArray, 0, bytesPerFile)) > 0)
             {
                 tsslOutFileCount.Text = fileCount.ToString();
-                FileStream outFile = new FileStream(txtDestinationPath.Text + "\\" + filenameWithoutExt + "." + fileCount.ToString().PadLeft(5, Convert.ToChar("0")) + ext+".tmp", FileMode.Create, FileAccess.Write);
+                FileStream outFile = new FileStream(txtDestinationPath.Text + "\\" + filenameWithoutExt + "." + fileCount.ToString().PadLeft(5, '0') + ext+".tmp", FileMode.Create, FileAccess.Write);
                 if (cbLineEnd.Checked)
                 {
                     int positionOfLastDelimit = findLastPositionOfTermChars(byteArray, termChars);
