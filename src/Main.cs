@@ -247,7 +247,7 @@ namespace WindowsFormsApplication1
                             break;
                         }
                     }
-                    catch (Exception e)
+                    catch (Exception)
                     {
                         break;
                     }
